@@ -1,0 +1,4 @@
+public static class PLayerInfo
+{
+    public static int MODE;
+}

@@ -1,0 +1,6 @@
+public class Timer
+{
+    public static Timer timer = new Timer();
+
+    public bool isreq;
+}
