@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 public class AdmobGA : MonoBehaviour {
 
     //static
-    public static AdmobGA load;
+    public static AdmobGA instance;
 
     public  static GameObject[] gemEffects = new GameObject[7];
 
@@ -39,13 +39,13 @@ public class AdmobGA : MonoBehaviour {
     void Awake()
     {
         //不销毁
-        if (load == null)
+        if (instance == null)
         {
 
             DontDestroyOnLoad(gameObject);
-            load = this;
+            instance = this;
         }
-        else if(load != this)
+        else if(instance != this)
         {
             Destroy(gameObject);
         }
