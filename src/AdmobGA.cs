@@ -24,8 +24,7 @@ public class AdmobGA : MonoBehaviour {
             {
                 // The controller is set on the loaded prefab itself, so each copy keeps the one
                 // assigned just before it.
-                RuntimeAnimatorController anim = Resources.Load(gemTypeEffect[i]) as RuntimeAnimatorController;
-                animator.runtimeAnimatorController = anim;
+                animator.runtimeAnimatorController = Resources.Load(gemTypeEffect[i]) as RuntimeAnimatorController;
                 GameObject jewel = Instantiate(cashGain);
                
                 DontDestroyOnLoad(jewel);
